@@ -11,7 +11,6 @@ namespace H0491MH
     ///************************************************************************************/
     /// <summary> partial class </summary>
     ///************************************************************************************/
-    [global::Microsoft.VisualBasic.CompilerServices.DesignerGenerated()]
     public partial class FrmH0491MH_変更 : System.Windows.Forms.Form
     {
         internal virtual System.Windows.Forms.CheckBox ChkM26 { [System.Diagnostics.DebuggerNonUserCode()] get { return _ChkM26; } [System.Diagnostics.DebuggerNonUserCode()] [MethodImpl(MethodImplOptions.Synchronized)] set { _ChkM26 = value; } }
@@ -97,5 +96,88 @@ namespace H0491MH
         internal virtual System.Windows.Forms.CheckBox ChkM64 { [System.Diagnostics.DebuggerNonUserCode()] get { return _ChkM64; } [System.Diagnostics.DebuggerNonUserCode()] [MethodImpl(MethodImplOptions.Synchronized)] set { _ChkM64 = value; } }
         internal virtual System.Windows.Forms.CheckBox ChkT64 { [System.Diagnostics.DebuggerNonUserCode()] get { return _ChkT64; } [System.Diagnostics.DebuggerNonUserCode()] [MethodImpl(MethodImplOptions.Synchronized)] set { _ChkT64 = value; } }
         internal virtual System.Windows.Forms.CheckBox ChkM63 { [System.Diagnostics.DebuggerNonUserCode()] get { return _ChkM63; } [System.Diagnostics.DebuggerNonUserCode()] [MethodImpl(MethodImplOptions.Synchronized)] set { _ChkM63 = value; } }
+        private System.Windows.Forms.CheckBox _ChkM26;
+        private System.Windows.Forms.CheckBox _ChkT26;
+        private System.Windows.Forms.CheckBox _ChkM25;
+        private System.Windows.Forms.CheckBox _ChkT25;
+        private System.Windows.Forms.CheckBox _ChkM24;
+        private System.Windows.Forms.CheckBox _ChkT24;
+        private System.Windows.Forms.CheckBox _ChkM23;
+        private System.Windows.Forms.CheckBox _ChkT23;
+        private System.Windows.Forms.CheckBox _ChkM22;
+        private System.Windows.Forms.CheckBox _ChkT22;
+        private System.Windows.Forms.CheckBox _ChkM60;
+        private System.Windows.Forms.CheckBox _ChkT60;
+        private System.Windows.Forms.CheckBox _ChkM59;
+        private System.Windows.Forms.CheckBox _ChkT59;
+        private System.Windows.Forms.CheckBox _ChkM58;
+        private System.Windows.Forms.CheckBox _ChkT58;
+        private System.Windows.Forms.CheckBox _ChkM57;
+        private System.Windows.Forms.CheckBox _ChkT57;
+        private System.Windows.Forms.CheckBox _ChkM56;
+        private System.Windows.Forms.CheckBox _ChkT56;
+        private System.Windows.Forms.CheckBox _ChkM55;
+        private System.Windows.Forms.CheckBox _ChkT55;
+        private System.Windows.Forms.CheckBox _ChkM54;
+        private System.Windows.Forms.CheckBox _ChkT54;
+        private System.Windows.Forms.CheckBox _ChkM53;
+        private System.Windows.Forms.CheckBox _ChkT53;
+        private System.Windows.Forms.CheckBox _ChkM52;
+        private System.Windows.Forms.CheckBox _ChkT52;
+        private System.Windows.Forms.CheckBox _ChkM51;
+        private System.Windows.Forms.CheckBox _ChkT51;
+        private System.Windows.Forms.CheckBox _ChkM50;
+        private System.Windows.Forms.CheckBox _ChkT50;
+        private System.Windows.Forms.CheckBox _ChkM49;
+        private System.Windows.Forms.CheckBox _ChkT49;
+        private System.Windows.Forms.CheckBox _ChkM48;
+        private System.Windows.Forms.CheckBox _ChkT48;
+        private System.Windows.Forms.CheckBox _ChkM47;
+        private System.Windows.Forms.CheckBox _ChkT47;
+        private System.Windows.Forms.CheckBox _ChkM46;
+        private System.Windows.Forms.CheckBox _ChkT46;
+        private System.Windows.Forms.CheckBox _ChkM45;
+        private System.Windows.Forms.CheckBox _ChkT45;
+        private System.Windows.Forms.CheckBox _ChkM44;
+        private System.Windows.Forms.CheckBox _ChkT44;
+        private System.Windows.Forms.CheckBox _ChkM43;
+        private System.Windows.Forms.CheckBox _ChkT43;
+        private System.Windows.Forms.CheckBox _ChkM42;
+        private System.Windows.Forms.CheckBox _ChkT42;
+        private System.Windows.Forms.CheckBox _ChkM80;
+        private System.Windows.Forms.CheckBox _ChkT80;
+        private System.Windows.Forms.CheckBox _ChkM79;
+        private System.Windows.Forms.CheckBox _ChkT79;
+        private System.Windows.Forms.CheckBox _ChkM78;
+        private System.Windows.Forms.CheckBox _ChkT78;
+        private System.Windows.Forms.CheckBox _ChkM77;
+        private System.Windows.Forms.CheckBox _ChkT77;
+        private System.Windows.Forms.CheckBox _ChkM76;
+        private System.Windows.Forms.CheckBox _ChkT76;
+        private System.Windows.Forms.CheckBox _ChkM75;
+        private System.Windows.Forms.CheckBox _ChkT75;
+        private System.Windows.Forms.CheckBox _ChkM74;
+        private System.Windows.Forms.CheckBox _ChkT74;
+        private System.Windows.Forms.CheckBox _ChkM73;
+        private System.Windows.Forms.CheckBox _ChkT73;
+        private System.Windows.Forms.CheckBox _ChkM72;
+        private System.Windows.Forms.CheckBox _ChkT72;
+        private System.Windows.Forms.CheckBox _ChkM71;
+        private System.Windows.Forms.CheckBox _ChkT71;
+        private System.Windows.Forms.CheckBox _ChkM70;
+        private System.Windows.Forms.CheckBox _ChkT70;
+        private System.Windows.Forms.CheckBox _ChkM69;
+        private System.Windows.Forms.CheckBox _ChkT69;
+        private System.Windows.Forms.CheckBox _ChkM68;
+        private System.Windows.Forms.CheckBox _ChkT68;
+        private System.Windows.Forms.CheckBox _ChkM67;
+        private System.Windows.Forms.CheckBox _ChkT67;
+        private System.Windows.Forms.CheckBox _ChkM66;
+        private System.Windows.Forms.CheckBox _ChkT66;
+        private System.Windows.Forms.CheckBox _ChkM65;
+        private System.Windows.Forms.CheckBox _ChkT65;
+        private System.Windows.Forms.CheckBox _ChkM64;
+        private System.Windows.Forms.CheckBox _ChkT64;
+        private System.Windows.Forms.CheckBox _ChkM63;
     }
 }
